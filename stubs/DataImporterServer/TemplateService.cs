@@ -1,7 +1,10 @@
-// A stand-in for the data importer service: TemplateV0102 with the templates kept in memory.
+// A stand-in for the data importer service: TemplateV0102 with the templates kept in memory and
+// the uploaded spreadsheets in a file store under the system's temp folder.
+using System.Text.Json;
 using App.Grpc.Protobuf.Common.v1.DTO;
 using App.Grpc.Protobuf.DataImporter.v0102;
 using App.Grpc.Protobuf.DataImporter.v0102.DTO;
+using ClosedXML.Excel;
 using Grpc.Core;
 
 namespace DataImporterServer;
@@ -35,6 +38,27 @@ public class TemplateService : TemplateV0102.TemplateV0102Base
         new() { PageIndex = page.PageIndex, PageSize = page.PageSize, TotalCount = totalCount };
 
     static CommonLookupResDto Lookup(TemplateResV0102 template) => new() { Id = template.Id, Name = template.Name };
+
+    static readonly string FileStore = Path.Combine(Path.GetTempPath(), "DataImporterServer");
+
+    static string[] Columns(TemplateResV0102 template) =>
+        template.Temp.Split(',', StringSplitOptions.TrimEntries | StringSplitOptions.RemoveEmptyEntries);
+
+    /// <summary>The template's columns, and the first row and the data rows of the file that an import call names.</summary>
+    sealed record ImportFile(string[] Columns, string[] Header, string[][] Rows);
+
+    /// <summary>Reads the file that an import call names, or tells which of the two is not found.</summary>
+    (ImportFile? File, string? Missing) ReadImport(string id, string filePath)
+    {
+        if (Find(id) is not { } template) return (null, "id");
+        if (!File.Exists(filePath)) return (null, "filePath");
+        using var workbook = new XLWorkbook(filePath);
+        var sheet = workbook.Worksheet(1);
+        var width = sheet.Row(1).LastCellUsed()?.Address.ColumnNumber ?? 0;
+        string[] Cells(IXLRow row) => Enumerable.Range(1, width).Select(column => row.Cell(column).GetString()).ToArray();
+        var rows = sheet.RowsUsed().Where(row => row.RowNumber() > 1).Select(Cells).ToArray();
+        return (new ImportFile(Columns(template), Cells(sheet.Row(1)), rows), null);
+    }
 
     public override Task<TemplateResDtoMessageV0102> Add(CreateTemplateRequestV0102 request, ServerCallContext context)
     {
@@ -113,6 +137,89 @@ public class TemplateService : TemplateV0102.TemplateV0102Base
         {
             Status = 200,
             Data = new() { Items = { Page(all, request).Select(Lookup) }, PageInfo = PageInfo(all.Length, request) },
+        });
+    }
+
+    public override Task<ExportCommonFileResV1> GetTemplateFile(CommonActionByIdReqDto request, ServerCallContext context)
+    {
+        var template = Find(request.Id) ?? throw new RpcException(new Status(StatusCode.NotFound, "template not found"));
+        using var workbook = new XLWorkbook();
+        var sheet = workbook.AddWorksheet("Data");
+        var columns = Columns(template);
+        for (var i = 0; i < columns.Length; i++) sheet.Cell(1, i + 1).Value = columns[i];
+        using var content = new MemoryStream();
+        workbook.SaveAs(content);
+        return Task.FromResult(new ExportCommonFileResV1
+        {
+            FileName = template.Name + ".xlsx", Content = Google.Protobuf.ByteString.CopyFrom(content.ToArray()),
+        });
+    }
+
+    public override async Task<ExportCommonFileResV1> ImportExcelFile(ImportCommonFileReqV1 request, ServerCallContext context)
+    {
+        Directory.CreateDirectory(FileStore);
+        var path = Path.Combine(FileStore, $"{Guid.NewGuid():N}-{Path.GetFileName(request.FileName)}");
+        await File.WriteAllBytesAsync(path, request.Content.ToByteArray());
+        return new ExportCommonFileResV1 { FileName = path };
+    }
+
+    public override Task<TemplateDocFilesPageResDtoMessageV0102> GetTemplateDocFiles(CommonGetPageReqDto request, ServerCallContext context)
+    {
+        var all = All();
+        var items = Page(all, request).Select(template => new TemplateDocFilesResV0102
+        {
+            Id = template.Id, Name = template.Name, Temp = template.Temp,
+            RecordCount = template.RecordCount, TempPath = template.TempPath,
+        });
+        return Task.FromResult(new TemplateDocFilesPageResDtoMessageV0102
+        {
+            Status = 200, Data = new() { Items = { items }, PageInfo = PageInfo(all.Length, request) },
+        });
+    }
+
+    public override Task<ValidateImportFileResDtoMessageV0102> ValidateImportFile(ValidateImportFileRequestV0102 request, ServerCallContext context)
+    {
+        var (file, missing) = ReadImport(request.Id, request.FilePath);
+        if (file is null)
+            return Task.FromResult(new ValidateImportFileResDtoMessageV0102 { Status = 404, Errors = { { missing!, NotFound } } });
+        var validations = new ValidateImportFileResV0102();
+        foreach (var column in file.Columns.Except(file.Header)) validations.Validations[column] = "missing";
+        return Task.FromResult(new ValidateImportFileResDtoMessageV0102
+        {
+            Status = validations.Validations.Count == 0 ? 200 : 400, Data = validations,
+        });
+    }
+
+    public override Task<ImportFileSummaryResDtoMessageV0102> ImportFileSummary(ImportFileSummaryRequestV0102 request, ServerCallContext context)
+    {
+        var (file, missing) = ReadImport(request.Id, request.FilePath);
+        if (file is null)
+            return Task.FromResult(new ImportFileSummaryResDtoMessageV0102 { Status = 404, Errors = { { missing!, NotFound } } });
+        return Task.FromResult(new ImportFileSummaryResDtoMessageV0102
+        {
+            Status = 200,
+            Data = new() { KvInfo = { { "rows", file.Rows.Length.ToString() }, { "columns", file.Header.Length.ToString() } } },
+        });
+    }
+
+    public override Task<ProcessImportFileResDtoMessageV0102> ProcessImportFile(ProcessImportFileRequestV0102 request, ServerCallContext context)
+    {
+        var (file, missing) = ReadImport(request.Id, request.FilePath);
+        if (file is null)
+            return Task.FromResult(new ProcessImportFileResDtoMessageV0102 { Status = 404, Errors = { { missing!, NotFound } } });
+        var records = file.Rows.Select(row => file.Columns.ToDictionary(
+            column => column, column => Array.IndexOf(file.Header, column) is var i and >= 0 ? row[i] : null));
+        var imported = Path.Combine(FileStore, "imported", Path.GetFileName(request.FilePath));
+        Directory.CreateDirectory(Path.GetDirectoryName(imported)!);
+        File.Copy(request.FilePath, imported, overwrite: true);
+        return Task.FromResult(new ProcessImportFileResDtoMessageV0102
+        {
+            Status = 200,
+            Data = new()
+            {
+                JsonObject = JsonSerializer.Serialize(records), ImportedFilePath = imported,
+                Kv = { { "records", file.Rows.Length.ToString() } },
+            },
         });
     }
 }
