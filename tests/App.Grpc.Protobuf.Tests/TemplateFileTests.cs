@@ -20,6 +20,17 @@ public class TemplateFileTests : IClassFixture<StandInFixture>
     TemplateResV0102 Add(string name, string temp) =>
         client.Add(new CreateTemplateRequestV0102 { Name = name, Temp = temp }).Data;
 
+    /// <summary>Uploads the workbook; answers the stored file's path.</summary>
+    string Upload(XLWorkbook workbook, string fileName)
+    {
+        using var content = new MemoryStream();
+        workbook.SaveAs(content);
+        return client.ImportExcelFile(new ImportCommonFileReqV1
+        {
+            FileName = fileName, Content = ByteString.CopyFrom(content.ToArray()),
+        }).FileName;
+    }
+
     /// <summary>Uploads a workbook whose rows are the given cell values; answers the stored file's path.</summary>
     string Upload(params XLCellValue[][] rows)
     {
@@ -28,12 +39,7 @@ public class TemplateFileTests : IClassFixture<StandInFixture>
         for (var r = 0; r < rows.Length; r++)
             for (var c = 0; c < rows[r].Length; c++)
                 sheet.Cell(r + 1, c + 1).Value = rows[r][c];
-        using var content = new MemoryStream();
-        workbook.SaveAs(content);
-        return client.ImportExcelFile(new ImportCommonFileReqV1
-        {
-            FileName = "upload.xlsx", Content = ByteString.CopyFrom(content.ToArray()),
-        }).FileName;
+        return Upload(workbook, "upload.xlsx");
     }
 
     [Fact]
@@ -48,12 +54,7 @@ public class TemplateFileTests : IClassFixture<StandInFixture>
         Assert.Equal(new[] { "code", "name" }, sheet.Row(1).CellsUsed().Select(c => c.GetString()));
         sheet.Cell(2, 1).Value = 7; sheet.Cell(2, 2).Value = "Ann";
         sheet.Cell(3, 1).Value = 8; sheet.Cell(3, 2).Value = "Bob";
-        using var filled = new MemoryStream();
-        workbook.SaveAs(filled);
-        var path = client.ImportExcelFile(new ImportCommonFileReqV1
-        {
-            FileName = "people.xlsx", Content = ByteString.CopyFrom(filled.ToArray()),
-        }).FileName;
+        var path = Upload(workbook, "people.xlsx");
 
         var validated = client.ValidateImportFile(new ValidateImportFileRequestV0102 { Id = template.Id, FilePath = path });
         var summary = client.ImportFileSummary(new ImportFileSummaryRequestV0102 { Id = template.Id, FilePath = path });
