@@ -207,7 +207,7 @@ public class TemplateService : TemplateV0102.TemplateV0102Base
         var (file, missing) = ReadImport(request.Id, request.FilePath);
         if (file is null)
             return Task.FromResult(new ProcessImportFileResDtoMessageV0102 { Status = 404, Errors = { { missing!, NotFound } } });
-        var records = file.Rows.Select(row => file.Columns.ToDictionary(
+        var records = file.Rows.Select(row => file.Columns.Distinct().ToDictionary(
             column => column, column => Array.IndexOf(file.Header, column) is var i and >= 0 ? row[i] : null));
         var imported = Path.Combine(FileStore, "imported", Path.GetFileName(request.FilePath));
         Directory.CreateDirectory(Path.GetDirectoryName(imported)!);

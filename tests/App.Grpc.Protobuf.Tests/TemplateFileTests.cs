@@ -101,6 +101,17 @@ public class TemplateFileTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
+    public void TemplateThatRepeatsAColumnIsProcessed()
+    {
+        var template = Add("repeats", "id,name,id");
+        var path = Upload(new XLCellValue[] { "id", "name" }, new XLCellValue[] { 1, "Ann" });
+
+        var processed = client.ProcessImportFile(new ProcessImportFileRequestV0102 { Id = template.Id, FilePath = path });
+
+        Assert.Equal("""[{"id":"1","name":"Ann"}]""", processed.Data.JsonObject);
+    }
+
+    [Fact]
     public void UnknownTemplateOrFileIsNotFound()
     {
         var template = Add("known", "id");
