@@ -1,8 +1,6 @@
 #pragma warning disable 0414, 1591, 8981
 #region Designer generated code
 
-using grpc = global::Grpc.Core;
-using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.DataImporter.v0102 {

@@ -1,9 +1,6 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
-using pb = global::Google.Protobuf;
-using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.DataImporter.v0102.DTO {
 
   /// <summary>Holder for reflection information generated from api/dataimporter/v0102/template-v0102-dto.proto</summary>
